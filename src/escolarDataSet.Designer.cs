@@ -3,10 +3,86 @@ namespace Constancia_FormatoUnicoAcademico {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class escolarDataSet : global::System.Data.DataSet {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public escolarDataSet() {
+            this.DataSetName = "escolarDataSet";
+            this.Namespace = "http://tempuri.org/escolarDataSet.xsd";
+            base.Tables.Add(new CalificacionDataTable());
+            base.Tables.Add(new ConstanciaFormatoUnicoAcademicoDataTable());
+            base.Tables.Add(new Matetias_SemestreAnteriorDataTable());
+            base.Tables.Add(new Materias_SemestreActualDataTable());
+            base.Tables.Add(new FechasDeCiclosEscolaresDataTable());
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        public delegate void CalificacionRowChangeEventHandler(object sender, CalificacionRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class CalificacionDataTable : global::System.Data.TypedTableBase<CalificacionRow> {
+            
+            private global::System.Data.DataColumn columncalificacion;
+            
+            private global::System.Data.DataColumn columnfecha;
+            
+            private CalificacionRowChangeEventHandler ah;
+            
+            private CalificacionRowChangeEventHandler ai;
+            
+            private CalificacionRowChangeEventHandler aj;
+            
+            private CalificacionRowChangeEventHandler ak;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CalificacionDataTable() {
+                this.TableName = "Calificacion";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            public event CalificacionRowChangeEventHandler CalificacionRowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ah += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ah -= value;
+                }
+            }
+            
+            public event CalificacionRowChangeEventHandler CalificacionRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ai += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ai -= value;
+                }
+            }
+            
+            public event CalificacionRowChangeEventHandler CalificacionRowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.aj += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.aj -= value;
+                }
+            }
             
             public event CalificacionRowChangeEventHandler CalificacionRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -177,6 +253,444 @@ namespace Constancia_FormatoUnicoAcademico {
                 }
                 xs.Add(dsSchema);
                 return type;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public class ConstanciaFormatoUnicoAcademicoDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnclave_unica;
+            
+            private global::System.Data.DataColumn columnfotografia;
+            
+            private global::System.Data.DataColumn columndatos_alumno;
+            
+            private global::System.Data.DataColumn columnencabezado;
+            
+            private global::System.Data.DataColumn columnsemestre_anterior;
+            
+            private global::System.Data.DataColumn columnsemestre_actual;
+            
+            private global::System.Data.DataColumn columnfecha_impresion;
+            
+            private global::System.Data.DataColumn columnatentamente;
+            
+            private global::System.Data.DataColumn columnjefe_control_escolar;
+            
+            private global::System.Data.DataColumn columnmaterias_anteriores;
+            
+            private global::System.Data.DataColumn columncalificaciones_anteriores;
+            
+            private global::System.Data.DataColumn columnfechas_anteriores;
+            
+            private global::System.Data.DataColumn columnmaterias_actuales;
+            
+            private global::System.Data.DataColumn columncalificaciones_actuales;
+            
+            private global::System.Data.DataColumn columnfechas_actuales;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ConstanciaFormatoUnicoAcademicoDataTable() {
+                this.TableName = "ConstanciaFormatoUnicoAcademico";
+                this.columnclave_unica = new global::System.Data.DataColumn("clave_unica", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclave_unica);
+                this.columnfotografia = new global::System.Data.DataColumn("fotografia", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfotografia);
+                this.columndatos_alumno = new global::System.Data.DataColumn("datos_alumno", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columndatos_alumno);
+                this.columnencabezado = new global::System.Data.DataColumn("encabezado", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnencabezado);
+                this.columnsemestre_anterior = new global::System.Data.DataColumn("semestre_anterior", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsemestre_anterior);
+                this.columnsemestre_actual = new global::System.Data.DataColumn("semestre_actual", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnsemestre_actual);
+                this.columnfecha_impresion = new global::System.Data.DataColumn("fecha_impresion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfecha_impresion);
+                this.columnatentamente = new global::System.Data.DataColumn("atentamente", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnatentamente);
+                this.columnjefe_control_escolar = new global::System.Data.DataColumn("jefe_control_escolar", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnjefe_control_escolar);
+                this.columnmaterias_anteriores = new global::System.Data.DataColumn("materias_anteriores", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmaterias_anteriores);
+                this.columncalificaciones_anteriores = new global::System.Data.DataColumn("calificaciones_anteriores", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncalificaciones_anteriores);
+                this.columnfechas_anteriores = new global::System.Data.DataColumn("fechas_anteriores", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfechas_anteriores);
+                this.columnmaterias_actuales = new global::System.Data.DataColumn("materias_actuales", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnmaterias_actuales);
+                this.columncalificaciones_actuales = new global::System.Data.DataColumn("calificaciones_actuales", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncalificaciones_actuales);
+                this.columnfechas_actuales = new global::System.Data.DataColumn("fechas_actuales", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfechas_actuales);
+                this.columnclave_unica.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn clave_unicaColumn {
+                get {
+                    return this.columnclave_unica;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fotografiaColumn {
+                get {
+                    return this.columnfotografia;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn datos_alumnoColumn {
+                get {
+                    return this.columndatos_alumno;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn encabezadoColumn {
+                get {
+                    return this.columnencabezado;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn semestre_anteriorColumn {
+                get {
+                    return this.columnsemestre_anterior;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn semestre_actualColumn {
+                get {
+                    return this.columnsemestre_actual;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fecha_impresionColumn {
+                get {
+                    return this.columnfecha_impresion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn atentamenteColumn {
+                get {
+                    return this.columnatentamente;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn jefe_control_escolarColumn {
+                get {
+                    return this.columnjefe_control_escolar;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn materias_anterioresColumn {
+                get {
+                    return this.columnmaterias_anteriores;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn calificaciones_anterioresColumn {
+                get {
+                    return this.columncalificaciones_anteriores;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fechas_anterioresColumn {
+                get {
+                    return this.columnfechas_anteriores;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn materias_actualesColumn {
+                get {
+                    return this.columnmaterias_actuales;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn calificaciones_actualesColumn {
+                get {
+                    return this.columncalificaciones_actuales;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fechas_actualesColumn {
+                get {
+                    return this.columnfechas_actuales;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ConstanciaFormatoUnicoAcademicoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ConstanciaFormatoUnicoAcademicoRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public class Matetias_SemestreAnteriorDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnclave_unica;
+            
+            private global::System.Data.DataColumn columnclave_ciclo_escolar;
+            
+            private global::System.Data.DataColumn columnperiodo;
+            
+            private global::System.Data.DataColumn columnnombre;
+            
+            private global::System.Data.DataColumn columncalificacion;
+            
+            private global::System.Data.DataColumn columnfecha_acta;
+            
+            private global::System.Data.DataColumn columnclave_tipo_examen;
+            
+            private global::System.Data.DataColumn columnclave_materia;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Matetias_SemestreAnteriorDataTable() {
+                this.TableName = "Matetias_SemestreAnterior";
+                this.columnclave_unica = new global::System.Data.DataColumn("clave_unica", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclave_unica);
+                this.columnclave_ciclo_escolar = new global::System.Data.DataColumn("clave_ciclo_escolar", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclave_ciclo_escolar);
+                this.columnperiodo = new global::System.Data.DataColumn("periodo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnperiodo);
+                this.columnnombre = new global::System.Data.DataColumn("nombre", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnombre);
+                this.columncalificacion = new global::System.Data.DataColumn("calificacion", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncalificacion);
+                this.columnfecha_acta = new global::System.Data.DataColumn("fecha_acta", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnfecha_acta);
+                this.columnclave_tipo_examen = new global::System.Data.DataColumn("clave_tipo_examen", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclave_tipo_examen);
+                this.columnclave_materia = new global::System.Data.DataColumn("clave_materia", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclave_materia);
+                this.columnclave_unica.AllowDBNull = false;
+                this.columnclave_ciclo_escolar.AllowDBNull = false;
+                this.columnperiodo.AllowDBNull = false;
+                this.columnnombre.AllowDBNull = false;
+                this.columncalificacion.AllowDBNull = false;
+                this.columnclave_tipo_examen.AllowDBNull = false;
+                this.columnclave_materia.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn clave_unicaColumn {
+                get {
+                    return this.columnclave_unica;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn clave_ciclo_escolarColumn {
+                get {
+                    return this.columnclave_ciclo_escolar;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn periodoColumn {
+                get {
+                    return this.columnperiodo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nombreColumn {
+                get {
+                    return this.columnnombre;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn calificacionColumn {
+                get {
+                    return this.columncalificacion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn fecha_actaColumn {
+                get {
+                    return this.columnfecha_acta;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn clave_tipo_examenColumn {
+                get {
+                    return this.columnclave_tipo_examen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn clave_materiaColumn {
+                get {
+                    return this.columnclave_materia;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Matetias_SemestreAnteriorRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Matetias_SemestreAnteriorRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public class Materias_SemestreActualDataTable : global::System.Data.DataTable {
+            
+            private global::System.Data.DataColumn columnclave_unica;
+            
+            private global::System.Data.DataColumn columnclave_ciclo_escolar;
+            
+            private global::System.Data.DataColumn columnperiodo;
+            
+            private global::System.Data.DataColumn columnnombre;
+            
+            private global::System.Data.DataColumn columnclave_materia;
+            
+            private global::System.Data.DataColumn columncve_carrera;
+            
+            private global::System.Data.DataColumn columncve_plan_estudios;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Materias_SemestreActualDataTable() {
+                this.TableName = "Materias_SemestreActual";
+                this.columnclave_unica = new global::System.Data.DataColumn("clave_unica", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclave_unica);
+                this.columnclave_ciclo_escolar = new global::System.Data.DataColumn("clave_ciclo_escolar", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclave_ciclo_escolar);
+                this.columnperiodo = new global::System.Data.DataColumn("periodo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnperiodo);
+                this.columnnombre = new global::System.Data.DataColumn("nombre", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnombre);
+                this.columnclave_materia = new global::System.Data.DataColumn("clave_materia", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnclave_materia);
+                this.columncve_carrera = new global::System.Data.DataColumn("cve_carrera", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncve_carrera);
+                this.columncve_plan_estudios = new global::System.Data.DataColumn("cve_plan_estudios", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columncve_plan_estudios);
+                this.columnclave_unica.AllowDBNull = false;
+                this.columnclave_ciclo_escolar.AllowDBNull = false;
+                this.columnperiodo.AllowDBNull = false;
+                this.columnnombre.AllowDBNull = false;
+                this.columnclave_materia.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn clave_unicaColumn {
+                get {
+                    return this.columnclave_unica;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn clave_ciclo_escolarColumn {
+                get {
+                    return this.columnclave_ciclo_escolar;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn periodoColumn {
+                get {
+                    return this.columnperiodo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nombreColumn {
+                get {
+                    return this.columnnombre;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn clave_materiaColumn {
+                get {
+                    return this.columnclave_materia;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn cve_carreraColumn {
+                get {
+                    return this.columncve_carrera;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn cve_plan_estudiosColumn {
+                get {
+                    return this.columncve_plan_estudios;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new Materias_SemestreActualRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(Materias_SemestreActualRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public class FechasDeCiclosEscolaresDataTable : global::System.Data.DataTable {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FechasDeCiclosEscolaresDataTable() {
+                this.TableName = "FechasDeCiclosEscolares";
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new FechasDeCiclosEscolaresRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(FechasDeCiclosEscolaresRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public class CalificacionRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CalificacionRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
         
@@ -801,6 +1315,42 @@ namespace Constancia_FormatoUnicoAcademico {
         public partial class FechasDeCiclosEscolaresRow : global::System.Data.DataRow {
             
             private FechasDeCiclosEscolaresDataTable tableFechasDeCiclosEscolares;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FechasDeCiclosEscolaresRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableFechasDeCiclosEscolares = ((FechasDeCiclosEscolaresDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        public class CalificacionRowChangeEvent : global::System.EventArgs {
+            
+            private CalificacionRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CalificacionRowChangeEvent(CalificacionRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CalificacionRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }
